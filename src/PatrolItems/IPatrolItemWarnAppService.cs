@@ -1,0 +1,24 @@
+using Jalrinix.SopWork.PatrolItems.Dtos;
+using Jalrinix.SopWork.Works.Dtos;
+using System;
+using System.Threading.Tasks;
+using Volo.Abp.Application.Services;
+
+namespace Jalrinix.SopWork.PatrolItems
+{
+	/// <summary>
+	/// 巡检项内容的预警信息服务接口
+	/// </summary>
+	public interface IPatrolItemWarnAppService
+		: ICrudAppService<PatrolItemWarnDto, Guid, GetPatrolItemWarnDto, CreateUpdatePatrolItemWarnDto, CreateUpdatePatrolItemWarnDto>
+	{
+		/// <summary>
+		/// 批量更新巡检内容的预警信息所属项的排序状态
+		/// （批量操作可通过数组统一传递）
+		/// </summary>
+		/// <param name="id">巡检项的Id</param>
+		/// <param name="dto">排序批量操作的数据传输对象</param>
+		/// <returns></returns>
+		Task UpdateBatchSortAsync(Guid id, UpdateBatchSortDto dto);
+	}
+}
