@@ -1,4 +1,4 @@
-using Hd.ExtendPropertyManagement.ExtendProperties;
+using Jalrinix.ExtendPropertyManagement.ExtendProperties;
 using System;
 using Volo.Abp.Application.Dtos;
 

@@ -1,4 +1,4 @@
-using Hd.ExtendPropertyManagement.ExtendProperties;
+using Jalrinix.ExtendPropertyManagement.ExtendProperties;
 using Jalrinix.SopWork.Works;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -2,7 +2,6 @@ using Jalrinix.SopWork.Works;
 using System;
 using System.ComponentModel.DataAnnotations;
 using Volo.Abp.Data;
-using Volo.Abp.ObjectExtending;
 
 namespace Jalrinix.SopWork.WorkTasks.Dtos
 {
