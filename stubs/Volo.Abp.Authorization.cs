@@ -1,5 +1,7 @@
-// Stand-in for ABP's Volo.Abp.Authorization package, which no registry here serves: the module and
-// the permission definitions that a module's PermissionDefinitionProvider adds.
+// Stand-in for ABP's Volo.Abp.Authorization package, which no registry here serves: the module, the
+// permission definitions that the modules' PermissionDefinitionProviders add, and the manager that
+// has every provider define them once, when they are first asked for.
+using Volo.Abp.DependencyInjection;
 using Volo.Abp.Localization;
 using Volo.Abp.Modularity;
 using Volo.Abp.MultiTenancy;
@@ -14,9 +16,11 @@ namespace Volo.Abp.Authorization
 namespace Volo.Abp.Authorization.Permissions
 {
     /// <summary>
-    /// A module's permissions; Define adds them to the context.
+    /// A module's permissions; Define adds them to the context. Volo.Abp.Core registers each
+    /// provider class of a module's assembly by convention, as this base class.
     /// </summary>
-    public abstract class PermissionDefinitionProvider
+    [ExposeServices(typeof(PermissionDefinitionProvider))]
+    public abstract class PermissionDefinitionProvider : ITransientDependency
     {
         public abstract void Define(IPermissionDefinitionContext context);
     }
@@ -24,6 +28,58 @@ namespace Volo.Abp.Authorization.Permissions
     public interface IPermissionDefinitionContext
     {
         PermissionGroupDefinition AddGroup(string name, LocalizableString displayName);
+    }
+
+    public class PermissionDefinitionContext : IPermissionDefinitionContext
+    {
+        public List<PermissionGroupDefinition> Groups { get; } = new();
+
+        public PermissionGroupDefinition AddGroup(string name, LocalizableString displayName)
+        {
+            var group = new PermissionGroupDefinition(name, displayName);
+            Groups.Add(group);
+            return group;
+        }
+    }
+
+    /// <summary>
+    /// The permission definitions of the application's modules. A name that no provider defined is
+    /// unknown, and Get fails for it.
+    /// </summary>
+    public class PermissionDefinitionManager : ISingletonDependency
+    {
+        private readonly Lazy<PermissionDefinitionContext> _context;
+        private readonly Lazy<Dictionary<string, PermissionDefinition>> _permissions;
+
+        public PermissionDefinitionManager(IEnumerable<PermissionDefinitionProvider> providers)
+        {
+            _context = new Lazy<PermissionDefinitionContext>(() =>
+            {
+                var context = new PermissionDefinitionContext();
+                foreach (var provider in providers)
+                {
+                    provider.Define(context);
+                }
+                return context;
+            });
+            // ToDictionary refuses a name that two definitions share.
+            _permissions = new Lazy<Dictionary<string, PermissionDefinition>>(() => _context.Value.Groups
+                .SelectMany(g => g.Permissions).SelectMany(WithChildren).ToDictionary(p => p.Name));
+        }
+
+        public IReadOnlyList<PermissionGroupDefinition> GetGroups() => _context.Value.Groups;
+
+        public PermissionDefinition Get(string name)
+        {
+            return _permissions.Value.TryGetValue(name, out var permission)
+                ? permission
+                : throw new AbpException("Undefined permission: " + name);
+        }
+
+        private static IEnumerable<PermissionDefinition> WithChildren(PermissionDefinition permission)
+        {
+            return permission.Children.SelectMany(WithChildren).Prepend(permission);
+        }
     }
 
     public class PermissionGroupDefinition
