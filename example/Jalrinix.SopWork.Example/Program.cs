@@ -3,6 +3,7 @@
 using Jalrinix.SopWork;
 using Jalrinix.SopWork.Permissions;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Localization;
 using Volo.Abp;
 using Volo.Abp.Authorization.Permissions;
 
@@ -16,9 +17,10 @@ foreach (var module in application.Modules)
 }
 
 var permissions = application.ServiceProvider.GetRequiredService<PermissionDefinitionManager>();
+var localizers = application.ServiceProvider.GetRequiredService<IStringLocalizerFactory>();
 foreach (var group in permissions.GetGroups().Where(g => g.Name == SopWorkPermissions.GroupName))
 {
-    Console.WriteLine($"Permission group {group.Name} ({group.DisplayName.Name}):");
+    Console.WriteLine($"Permission group {group.Name} ({group.DisplayName.Localize(localizers)}):");
     foreach (var permission in group.Permissions)
     {
         Print(permission, "  ");
@@ -28,9 +30,9 @@ foreach (var group in permissions.GetGroups().Where(g => g.Name == SopWorkPermis
 Console.WriteLine($"SopWorkPermissions.GetAll(): {SopWorkPermissions.GetAll().Length} names");
 application.Shutdown();
 
-static void Print(PermissionDefinition permission, string indent)
+void Print(PermissionDefinition permission, string indent)
 {
-    Console.WriteLine($"{indent}{permission.Name} ({permission.DisplayName.Name}) {permission.MultiTenancySide}");
+    Console.WriteLine($"{indent}{permission.Name} ({permission.DisplayName.Localize(localizers)}) {permission.MultiTenancySide}");
     foreach (var child in permission.Children)
     {
         Print(child, indent + "  ");

@@ -1,6 +1,7 @@
 using System.Reflection;
 using Jalrinix.SopWork.Permissions;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Localization;
 using Volo.Abp;
 using Volo.Abp.Authorization.Permissions;
 using Volo.Abp.Modularity;
@@ -66,5 +67,22 @@ public class SopWorkApplicationTests : IClassFixture<SopWorkApplicationFixture>
     public void A_name_that_no_provider_defined_fails_when_looked_up()
     {
         Assert.Throws<AbpException>(() => Permissions.Get("SopWork.WorkTaskResult.Reopen"));
+    }
+
+    [Fact]
+    public void Every_display_name_of_the_group_resolves_to_a_text_of_SopWorkResource()
+    {
+        var localizers = _application.ServiceProvider.GetRequiredService<IStringLocalizerFactory>();
+        var group = Assert.Single(Permissions.GetGroups());
+        var permissions = group.Permissions.Concat(group.Permissions.SelectMany(p => p.Children));
+        var displayNames = permissions.Select(p => p.DisplayName).Prepend(group.DisplayName).ToList();
+
+        Assert.Equal(96, displayNames.Count);
+        Assert.All(displayNames, displayName =>
+        {
+            var text = displayName.Localize(localizers);
+            Assert.False(text.ResourceNotFound, displayName.Name);
+            Assert.NotEqual(displayName.Name, text.Value);
+        });
     }
 }
