@@ -1,4 +1,6 @@
 using System.ComponentModel.DataAnnotations;
+using System.Text.Json;
+using Jalrinix.SopWork.WorkFlows.Dtos;
 using Jalrinix.SopWork.Works;
 using Jalrinix.SopWork.WorkTasks.Dtos;
 
@@ -34,5 +36,18 @@ public class ServiceInputTests
     public void GetWorkTaskDto_queries_ready_and_waiting_tasks_by_default()
     {
         Assert.Equal(new[] { WorkTaskStatus.Ready, WorkTaskStatus.Waiting }, new GetWorkTaskDto().Status);
+    }
+
+    [Fact]
+    public void Work_flows_sent_without_extra_properties_still_take_them()
+    {
+        var web = new JsonSerializerOptions(JsonSerializerDefaults.Web);
+        var input = JsonSerializer.Deserialize<CreateUpdateWorkFlowDto>("{\"flowName\":\"Patrol\"}", web)!;
+        var output = JsonSerializer.Deserialize<WorkFlowDto>("{\"flowName\":\"Patrol\"}", web)!;
+
+        input.ExtraProperties["Shift"] = "Night";
+        output.ExtraProperties["Shift"] = "Night";
+        Assert.Equal("Night", input.ExtraProperties["Shift"]);
+        Assert.Equal("Night", output.ExtraProperties["Shift"]);
     }
 }

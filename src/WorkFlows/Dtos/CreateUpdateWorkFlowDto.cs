@@ -74,7 +74,7 @@ public class CreateUpdateWorkFlowDto: IHasExtraProperties
     /// <summary>
     /// 拓展属性
     /// </summary>
-    public ExtraPropertyDictionary ExtraProperties { get; set; }
+    public ExtraPropertyDictionary ExtraProperties { get; set; } = new ExtraPropertyDictionary();
 
 
     /// <summary>

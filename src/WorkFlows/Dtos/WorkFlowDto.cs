@@ -91,5 +91,5 @@ public class WorkFlowDto: FullAuditedEntityDto<Guid>, IHasExtraProperties
     /// <summary>
     /// 拓展属性
     /// </summary>
-    public ExtraPropertyDictionary ExtraProperties { get; set; }
+    public ExtraPropertyDictionary ExtraProperties { get; set; } = new ExtraPropertyDictionary();
 }
