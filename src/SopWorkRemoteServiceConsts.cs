@@ -6,15 +6,13 @@ namespace Jalrinix.SopWork
     /// </summary>
     public class SopWorkRemoteServiceConsts
     {
-        const string remote = "SopWork";
-        const string module = "sopWork";
         /// <summary>
         /// Service name, given in PascalCase.
         /// </summary>
-        public const string RemoteServiceName = remote;
+        public const string RemoteServiceName = "SopWork";
         /// <summary>
         /// Route segment, given in camelCase.
         /// </summary>
-        public const string ModuleName = module;
+        public const string ModuleName = "sopWork";
     }
 }

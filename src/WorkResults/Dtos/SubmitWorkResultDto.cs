@@ -69,14 +69,14 @@ namespace Jalrinix.SopWork.WorkResults.Dtos
     public class SubmitWorkResultItemDto : EntityDto<Guid>, IHasExtraProperties
     {
         /// <summary>
-        /// The explicit default is Guid.Empty, which Required still accepts.
+        /// The default is Guid.Empty, which Required still accepts.
         /// </summary>
         [Required]
-        public Guid ItemId { get; set; } = default;
+        public Guid ItemId { get; set; }
 
         public DateTime? ExecTime { get; set; }
 
-        public string Result { get; set; } = default;
+        public string Result { get; set; }
 
         public string ResultDisplay { set; get; }
 
